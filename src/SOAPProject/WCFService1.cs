@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using System.ServiceModel;
-using System.ServiceModel.Web;
 
 namespace InvoiceDemo
 {
